@@ -123,6 +123,7 @@ namespace Administrator
             // buttonX2
             buttonX2.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             buttonX2.ColorTable = DevComponents.DotNetBar.eButtonColor.Flat;
+            buttonX2.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             buttonX2.Image = ((System.Drawing.Image)(resources.GetObject("buttonX2.Image")));
             buttonX2.Location = new System.Drawing.Point(201, 77);
             buttonX2.Name = "buttonX2";

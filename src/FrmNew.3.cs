@@ -5,10 +5,7 @@ using System.Windows.Forms;
 
 using System.Drawing;
 
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Metro;
-using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.Editors;
 
 using Microsoft.Win32;

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Metro;
 
 namespace Administrator
 {
@@ -196,7 +195,7 @@ namespace Administrator
             {
                 datePer.Value = timePer.Value = DateTime.Now.AddDays(1);
                 textBoxPerWork.Text = textBoxPerFactory.Text = textBoxPerNote.Text =
-                textBoxPerPlace.Text = textBoxPerSig.Text = null;
+                textBoxPerPlace.Text = textBoxPerSig.Text = textBoxInCharge.Text = null;
                 comboBoxPerResp.SelectedIndex = 0;
                 LoadChecks(panelEx2, comboType.SelectedIndex);
             }
