@@ -13,7 +13,6 @@ namespace Administrator
     {
         #region Components
 
-        private System.ComponentModel.IContainer components;
         private RibbonControl ribbonControl1;
         private RibbonBar ribbonBar1;
         private ButtonItem buttonNew;
@@ -33,13 +32,6 @@ namespace Administrator
         public FrmMain()
         {
             InitializeComponent();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-                components.Dispose();
-            base.Dispose(disposing);
         }
 
         void InitializeComponent()
