@@ -37,6 +37,26 @@ namespace Administrator.Tests
         }
 
         [Fact]
+        public void APermitFormThatSavesAndClosesItself_GivesTheRibbonBackToThePermitFormLeftOpen()
+        {
+            Ui.FreshDataBase();
+            var juan = Ui.AddResponsible("Juan Pérez");
+            var folio = Ui.AddPermit(juan, "1A", 0);
+            using (var main = Ui.ShowMain())
+            {
+                var first = Ui.OpenPermit(main, "Nuevo permiso");
+                Ui.Fill(first, "2C");
+                Ui.EditPermit(main);
+                Ui.ClickRibbon(main, "Salvar registro", Ui.Answer(DialogResult.OK));
+                Application.DoEvents();
+
+                Assert.NotNull(Ui.Button(Ui.Field<Control>(main, "ribbonControl1"), "Salvar registro"));
+                Ui.ClickRibbon(main, "Salvar registro", Ui.Answer(DialogResult.OK));
+                Assert.Equal(folio + 1, Ui.Field<int>(first, "Id"));
+            }
+        }
+
+        [Fact]
         public void Extend_SetsTheSelectedPermitsExpirationAndResponsible()
         {
             Ui.FreshDataBase();

@@ -188,11 +188,14 @@ namespace Administrator.Tests
         }
 
         /// <summary>
-        /// Clicks a ribbon button as the main window shows it, answering the dialogs it opens.
+        /// Clicks a ribbon button as the main window shows it, taking the focus as a mouse click
+        /// does, and answers the dialogs it opens.
         /// </summary>
         public static List<string> ClickRibbon(FrmMain main, string button, Action<Form> answer)
         {
-            return Dialogs(() => Button(Field<Control>(main, "ribbonControl1"), button).PerformClick(), answer);
+            var target = Button(Field<Control>(main, "ribbonControl1"), button);
+            target.Focus();
+            return Dialogs(target.PerformClick, answer);
         }
     }
 }

@@ -110,10 +110,13 @@ namespace DevComponents.DotNetBar
             Invalidate();
         }
 
+        // A child that closes from code may hand the activation on without MdiChildActivate:
+        // the child that is active after it is merged here.
         void ChildClosed(object sender, FormClosedEventArgs e)
         {
+            var active = ((Form)Parent).ActiveMdiChild;
             if (sender == mergedFrom)
-                Merge(null);
+                Merge(active == sender ? null : active);
         }
 
         protected override void OnPaint(PaintEventArgs e)
