@@ -230,7 +230,7 @@ namespace Administrator
             this.timePer.Size = new System.Drawing.Size(76, 22);
             this.timePer.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.timePer.TabIndex = 67;
-            this.timePer.TimeSelectorTimeFormat = eTimeSelectorFormat.Time12H;
+            this.timePer.TimeSelectorTimeFormat = eTimeSelectorFormat.Time24H;
             // FrmExtend
             ClientSize = new System.Drawing.Size(306, 120);
             Controls.Add(panelEx1);

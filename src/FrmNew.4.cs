@@ -43,7 +43,7 @@ namespace Administrator
             this.timePer.Size = new System.Drawing.Size(101, 20);
             this.timePer.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.timePer.TabIndex = 59;
-            this.timePer.TimeSelectorTimeFormat = DevComponents.Editors.DateTimeAdv.eTimeSelectorFormat.Time12H;
+            this.timePer.TimeSelectorTimeFormat = DevComponents.Editors.DateTimeAdv.eTimeSelectorFormat.Time24H;
             this.datePer.BackgroundStyle.Class = "DateTimeInputBackground";
             this.datePer.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.datePer.ButtonDropDown.Shortcut = DevComponents.DotNetBar.eShortcut.AltDown;

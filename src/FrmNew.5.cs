@@ -227,11 +227,12 @@ namespace Administrator
                 // The responsible is resolved by its displayed name.
                 P.Resposive = Access.Responsibles.Get(comboBoxPerResp.Text).Id;
                 P.Note = textBoxPerNote.Text;
-                P.Status = Access.Permissions.Status.Nuevo;
-                P.Creation = DateTime.Now;
-                // The default DateTime marks the permit as not yet delivered. It is set when the
-                // PDF is created.
-                P.Done = new DateTime();
+                // An edit keeps the stored status, creation and delivery. A new permit gets the
+                // default DateTime, which marks it as not yet delivered until the PDF is created.
+                var Saved = Id == -1 ? null : Access.Permissions.Get(Id);
+                P.Status = Saved?.Status ?? Access.Permissions.Status.Nuevo;
+                P.Creation = Saved?.Creation ?? DateTime.Now;
+                P.Done = Saved?.Done ?? new DateTime();
                 P.Type = comboType.SelectedIndex;
                 P.InCharge = textBoxInCharge.Text;
 

@@ -58,9 +58,14 @@ namespace Administrator.Tests
         }
 
         [Fact]
-        public void Edit_ShowsTheSavedPermit_AndSaveStoresTheChange()
+        public void Edit_ShowsTheSavedPermit_AndSaveStoresTheChange_KeepingItsStatusCreationAndDelivery()
         {
             var folio = Ui.AddPermit(juan, "1B,AC", 2);
+            var delivered = Access.Permissions.Get(folio);
+            delivered.Status = Access.Permissions.Status.Entregado;
+            delivered.Creation = new DateTime(2026, 12, 1, 8, 0, 0);
+            delivered.Done = new DateTime(2026, 12, 2, 9, 30, 0);
+            Access.Permissions.Update(delivered);
             main = Ui.ShowMain();
             var form = Ui.EditPermit(main);
 
@@ -84,6 +89,9 @@ namespace Administrator.Tests
             var P = Access.Permissions.Get().Single();
             Assert.Equal("Subestación norte", P.Place);
             Assert.Equal("1B,AC", P.Checks);
+            Assert.Equal(Access.Permissions.Status.Entregado, P.Status);
+            Assert.Equal(delivered.Creation, P.Creation);
+            Assert.Equal(delivered.Done, P.Done);
             Assert.True(form.IsDisposed);
         }
 
