@@ -796,10 +796,10 @@ namespace Administrator
             // 
             checkBoxX128.BackColor = System.Drawing.Color.Transparent;
             checkBoxX128.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
+            InitializeTabs();
+            InitializeEquipmentTab();
+            InitializePlaceTabAndFields();
+            InitializeDateTimeAndRibbon();
         }
     }
 }

@@ -9,7 +9,7 @@ namespace Administrator
 {
     public partial class FrmNew : OfficeForm
     {
-        private void InitializeComponentPart4()
+        private void InitializePlaceTabAndFields()
         {
             var resources = new ComponentResourceManager(typeof (FrmNew));
             expandablePanel3.TitleStyle.Border = eBorderType.RaisedInner;

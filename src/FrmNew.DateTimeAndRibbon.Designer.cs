@@ -8,7 +8,7 @@ namespace Administrator
         /// Sets up the date, time and company fields and the ribbon buttons; the PDF button starts
         /// disabled; EndInit and ResumeLayout stay last.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeDateTimeAndRibbon()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmNew));
             this.timePer.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;

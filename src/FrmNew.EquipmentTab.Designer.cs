@@ -25,7 +25,7 @@ namespace Administrator
         /// Top-docked sections stack in reverse of Controls.Add order; every section button shares
         /// buttonCheck1_Click and starts with Tag "0".
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeEquipmentTab()
         {
             this.checkBoxX164.Location = new System.Drawing.Point(15, 11);
             this.checkBoxX164.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);

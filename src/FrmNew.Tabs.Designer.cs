@@ -11,7 +11,7 @@ namespace Administrator
     /// <summary>
     /// Lays out the checklist tabs; each section button here uses buttonCheck1_Click.
     /// </summary>
-    private void InitializeComponentPart2()
+    private void InitializeTabs()
     {
       this.checkBoxX128.Location = new Point(16, 154);
       this.checkBoxX128.Margin = new Padding(4, 0, 4, 0);
