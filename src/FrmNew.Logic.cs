@@ -156,7 +156,7 @@ namespace Administrator
         /// </summary>
         public string GetTrueChecks(Control tabPanel)
         {
-            var S = (string)null;
+            string S = null;
             foreach (var L in tabPanel.Controls)
             {
                 var type = L.ToString();

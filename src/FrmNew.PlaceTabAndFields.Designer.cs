@@ -26,7 +26,7 @@ namespace Administrator
             buttonX3.Size = new Size(40, 40);
             buttonX3.Style = eDotNetBarStyle.StyleManagerControlled;
             buttonX3.TabIndex = 31;
-            buttonX3.Tag = (object) "0";
+            buttonX3.Tag = "0";
             buttonX3.Tooltip = "Seleciona o quita seleccion de esta sección";
             buttonX3.Click += buttonCheck1_Click;
             checkBoxX16.BackColor = Color.Transparent;
@@ -37,7 +37,7 @@ namespace Administrator
             checkBoxX16.Size = new Size(563, 28);
             checkBoxX16.Style = eDotNetBarStyle.StyleManagerControlled;
             checkBoxX16.TabIndex = 30;
-            checkBoxX16.Tag = (object) "4C-0101";
+            checkBoxX16.Tag = "4C-0101";
             checkBoxX16.Text = "Se han purgado los contenedores para eliminar los vapores o liquidos inflamables.";
             checkBoxX15.BackColor = Color.Transparent;
             checkBoxX15.BackgroundStyle.CornerType = eCornerType.Square;
@@ -47,7 +47,7 @@ namespace Administrator
             checkBoxX15.Size = new Size(605, 28);
             checkBoxX15.Style = eDotNetBarStyle.StyleManagerControlled;
             checkBoxX15.TabIndex = 29;
-            checkBoxX15.Tag = (object) "4B-0101";
+            checkBoxX15.Tag = "4B-0101";
             checkBoxX15.Text =
                 "Se han retirado de servicio, aislado, ventilado los equipos, las tuberías y los recipientes presurizados.";
             checkBoxX14.BackColor = Color.Transparent;
@@ -58,7 +58,7 @@ namespace Administrator
             checkBoxX14.Size = new Size(563, 28);
             checkBoxX14.Style = eDotNetBarStyle.StyleManagerControlled;
             checkBoxX14.TabIndex = 28;
-            checkBoxX14.Tag = (object) "4A-0101";
+            checkBoxX14.Tag = "4A-0101";
             checkBoxX14.Text = "Se ha retirado todo el material combustible de los equipos cerrados.";
             expandablePanel2.CanvasColor = SystemColors.Control;
             expandablePanel2.ColorSchemeStyle = eDotNetBarStyle.StyleManagerControlled;
@@ -82,7 +82,7 @@ namespace Administrator
             expandablePanel2.Style.ForeColor.ColorSchemePart = eColorSchemePart.ItemText;
             expandablePanel2.Style.GradientAngle = 90;
             expandablePanel2.TabIndex = 7;
-            expandablePanel2.Tag = (object) "0101";
+            expandablePanel2.Tag = "0101";
             expandablePanel2.TitleStyle.Alignment = StringAlignment.Center;
             expandablePanel2.TitleStyle.BackColor1.ColorSchemePart = eColorSchemePart.PanelBackground;
             expandablePanel2.TitleStyle.BackColor2.ColorSchemePart = eColorSchemePart.PanelBackground2;
@@ -100,7 +100,7 @@ namespace Administrator
             buttonX2.Size = new Size(40, 40);
             buttonX2.Style = eDotNetBarStyle.StyleManagerControlled;
             buttonX2.TabIndex = 26;
-            buttonX2.Tag = (object) "0";
+            buttonX2.Tag = "0";
             buttonX2.Tooltip = "Seleciona o quita seleccion de esta sección";
             buttonX2.Click += buttonCheck1_Click;
             checkBoxX13.BackColor = Color.Transparent;
@@ -111,7 +111,7 @@ namespace Administrator
             checkBoxX13.Size = new Size(563, 28);
             checkBoxX13.Style = eDotNetBarStyle.StyleManagerControlled;
             checkBoxX13.TabIndex = 25;
-            checkBoxX13.Tag = (object) "3B-0101";
+            checkBoxX13.Tag = "3B-0101";
             checkBoxX13.Text = "Se ha eliminado el material combustible en el otro lado de las paredes o techos.";
             checkBoxX12.BackColor = Color.Transparent;
             checkBoxX12.BackgroundStyle.CornerType = eCornerType.Square;
@@ -121,7 +121,7 @@ namespace Administrator
             checkBoxX12.Size = new Size(563, 28);
             checkBoxX12.Style = eDotNetBarStyle.StyleManagerControlled;
             checkBoxX12.TabIndex = 24;
-            checkBoxX12.Tag = (object) "3A-0101";
+            checkBoxX12.Tag = "3A-0101";
             checkBoxX12.Text = "La construcción no es combustible o tiene recubriminetos o material aislante .";
             expandablePanel1.CanvasColor = SystemColors.Control;
             expandablePanel1.ColorSchemeStyle = eDotNetBarStyle.StyleManagerControlled;
@@ -155,7 +155,7 @@ namespace Administrator
             expandablePanel1.Style.ForeColor.ColorSchemePart = eColorSchemePart.ItemText;
             expandablePanel1.Style.GradientAngle = 90;
             expandablePanel1.TabIndex = 0;
-            expandablePanel1.Tag = (object) "1111";
+            expandablePanel1.Tag = "1111";
             expandablePanel1.TitleStyle.Alignment = StringAlignment.Center;
             expandablePanel1.TitleStyle.BackColor1.ColorSchemePart = eColorSchemePart.PanelBackground;
             expandablePanel1.TitleStyle.BackColor2.ColorSchemePart = eColorSchemePart.PanelBackground2;
@@ -173,7 +173,7 @@ namespace Administrator
             buttonX1.Size = new Size(40, 40);
             buttonX1.Style = eDotNetBarStyle.StyleManagerControlled;
             buttonX1.TabIndex = 37;
-            buttonX1.Tag = (object) "0";
+            buttonX1.Tag = "0";
             buttonX1.Tooltip = "Seleciona o quita seleccion de esta sección";
             buttonX1.Click += buttonCheck1_Click;
             checkBoxX33.BackColor = Color.Transparent;
@@ -184,7 +184,7 @@ namespace Administrator
             checkBoxX33.Size = new Size(563, 28);
             checkBoxX33.Style = eDotNetBarStyle.StyleManagerControlled;
             checkBoxX33.TabIndex = 36;
-            checkBoxX33.Tag = (object) "2L-0101";
+            checkBoxX33.Tag = "2L-0101";
             checkBoxX33.Text =
                 "Proteger o cerrar los ductos y las cintas transportadoras que podrian transportar chispas o materiales combustibles .";
             checkBoxX34.BackColor = Color.Transparent;
@@ -195,7 +195,7 @@ namespace Administrator
             checkBoxX34.Size = new Size(563, 28);
             checkBoxX34.Style = eDotNetBarStyle.StyleManagerControlled;
             checkBoxX34.TabIndex = 35;
-            checkBoxX34.Tag = (object) "2K-0100";
+            checkBoxX34.Tag = "2K-0100";
             checkBoxX34.Text = "Se han instalado pantallas, mantas para soldadura certificadas.";
             checkBoxX35.BackColor = Color.Transparent;
             checkBoxX35.BackgroundStyle.CornerType = eCornerType.Square;
@@ -205,7 +205,7 @@ namespace Administrator
             checkBoxX35.Size = new Size(563, 28);
             checkBoxX35.Style = eDotNetBarStyle.StyleManagerControlled;
             checkBoxX35.TabIndex = 34;
-            checkBoxX35.Tag = (object) "2J-0100";
+            checkBoxX35.Tag = "2J-0100";
             checkBoxX35.Text = "Todas las aberturas en piso están cubiertas.";
             checkBoxX36.BackColor = Color.Transparent;
             checkBoxX36.BackgroundStyle.CornerType = eCornerType.Square;
@@ -215,7 +215,7 @@ namespace Administrator
             checkBoxX36.Size = new Size(711, 28);
             checkBoxX36.Style = eDotNetBarStyle.StyleManagerControlled;
             checkBoxX36.TabIndex = 33;
-            checkBoxX36.Tag = (object) "2I-0101";
+            checkBoxX36.Tag = "2I-0101";
             checkBoxX36.Text =
                 "Los pisos combustibles se han mojado, se han cubierto con arena humeda o con placas resistentes al fuego certificadas.";
             checkBoxX37.BackColor = Color.Transparent;
@@ -226,7 +226,7 @@ namespace Administrator
             checkBoxX37.Size = new Size(563, 28);
             checkBoxX37.Style = eDotNetBarStyle.StyleManagerControlled;
             checkBoxX37.TabIndex = 32;
-            checkBoxX37.Tag = (object) "2H-0101";
+            checkBoxX37.Tag = "2H-0101";
             checkBoxX37.Text = "Se ha examinado el ambiente explosivo del lugar.";
             checkBoxX38.BackColor = Color.Transparent;
             checkBoxX38.BackgroundStyle.CornerType = eCornerType.Square;
@@ -236,7 +236,7 @@ namespace Administrator
             checkBoxX38.Size = new Size(563, 28);
             checkBoxX38.Style = eDotNetBarStyle.StyleManagerControlled;
             checkBoxX38.TabIndex = 31;
-            checkBoxX38.Tag = (object) "2G-0101";
+            checkBoxX38.Tag = "2G-0101";
             checkBoxX38.Text = "Se han eliminado los líquidos inflamables, el polvo y material combustible.";
             checkBoxX39.BackColor = Color.Transparent;
             checkBoxX39.BackgroundStyle.CornerType = eCornerType.Square;
@@ -246,7 +246,7 @@ namespace Administrator
             checkBoxX39.Size = new Size(563, 28);
             checkBoxX39.Style = eDotNetBarStyle.StyleManagerControlled;
             checkBoxX39.TabIndex = 30;
-            checkBoxX39.Tag = (object) "2F-1111";
+            checkBoxX39.Tag = "2F-1111";
             checkBoxX39.Text = "Condiciones climatológicas favorables.";
             checkBoxX40.BackColor = Color.Transparent;
             checkBoxX40.BackgroundStyle.CornerType = eCornerType.Square;
@@ -256,7 +256,7 @@ namespace Administrator
             checkBoxX40.Size = new Size(563, 28);
             checkBoxX40.Style = eDotNetBarStyle.StyleManagerControlled;
             checkBoxX40.TabIndex = 29;
-            checkBoxX40.Tag = (object) "2E-1111";
+            checkBoxX40.Tag = "2E-1111";
             checkBoxX40.Text = "Limpieza y control de contaminación en área productiva..";
             checkBoxX41.BackColor = Color.Transparent;
             checkBoxX41.BackgroundStyle.CornerType = eCornerType.Square;
@@ -266,7 +266,7 @@ namespace Administrator
             checkBoxX41.Size = new Size(563, 28);
             checkBoxX41.Style = eDotNetBarStyle.StyleManagerControlled;
             checkBoxX41.TabIndex = 28;
-            checkBoxX41.Tag = (object) "2D-1111";
+            checkBoxX41.Tag = "2D-1111";
             checkBoxX41.Text = "Acordonamiento de área de trabajo.";
             checkBoxX42.BackColor = Color.Transparent;
             checkBoxX42.BackgroundStyle.CornerType = eCornerType.Square;
@@ -276,7 +276,7 @@ namespace Administrator
             checkBoxX42.Size = new Size(563, 28);
             checkBoxX42.Style = eDotNetBarStyle.StyleManagerControlled;
             checkBoxX42.TabIndex = 27;
-            checkBoxX42.Tag = (object) "2C-1000";
+            checkBoxX42.Tag = "2C-1000";
             checkBoxX42.Text = "Punto de sujeción independiente y suficiente para sostener a cada trabajador.";
             checkBoxX43.BackColor = Color.Transparent;
             checkBoxX43.BackgroundStyle.CornerType = eCornerType.Square;
@@ -286,7 +286,7 @@ namespace Administrator
             checkBoxX43.Size = new Size(563, 28);
             checkBoxX43.Style = eDotNetBarStyle.StyleManagerControlled;
             checkBoxX43.TabIndex = 26;
-            checkBoxX43.Tag = (object) "2B-1000";
+            checkBoxX43.Tag = "2B-1000";
             checkBoxX43.Text = "No sujetarse a tuberías de fluidos, instalaciones eléctricas o sistemas peligrosos.";
             checkBoxX44.BackColor = Color.Transparent;
             checkBoxX44.BackgroundStyle.CornerType = eCornerType.Square;
@@ -296,7 +296,7 @@ namespace Administrator
             checkBoxX44.Size = new Size(563, 28);
             checkBoxX44.Style = eDotNetBarStyle.StyleManagerControlled;
             checkBoxX44.TabIndex = 25;
-            checkBoxX44.Tag = (object) "2A-1111";
+            checkBoxX44.Tag = "2A-1111";
             checkBoxX44.Text = "El lugar esta limpio y ordenado.";
             tabMain2.AttachedControl = superTabControlPanel5;
             tabMain2.GlobalItem = false;
@@ -386,10 +386,10 @@ namespace Administrator
             comboType.ItemHeight = 15;
             comboType.Items.AddRange(new object[4]
             {
-                (object) comboItem1,
-                (object) comboItem2,
-                (object) comboItem3,
-                (object) comboItem4
+                comboItem1,
+                comboItem2,
+                comboItem3,
+                comboItem4
             });
             comboType.Location = new Point(116, 223);
             comboType.Margin = new Padding(4);

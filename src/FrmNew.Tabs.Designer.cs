@@ -19,7 +19,7 @@ namespace Administrator
       this.checkBoxX128.Size = new Size(563, 28);
       this.checkBoxX128.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX128.TabIndex = 40;
-      this.checkBoxX128.Tag = (object) "0E-1110";
+      this.checkBoxX128.Tag = "0E-1110";
       this.checkBoxX128.Text = "Señales de alerta y control.";
       this.checkBoxX129.BackColor = Color.Transparent;
       this.checkBoxX129.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
@@ -29,7 +29,7 @@ namespace Administrator
       this.checkBoxX129.Size = new Size(563, 28);
       this.checkBoxX129.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX129.TabIndex = 39;
-      this.checkBoxX129.Tag = (object) "0D-1110";
+      this.checkBoxX129.Tag = "0D-1110";
       this.checkBoxX129.Text = "Sistemas neumáticos, hidráulicos, eléctricos y de combustión, según aplique.";
       this.checkBoxX121.BackColor = Color.Transparent;
       this.checkBoxX121.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
@@ -39,7 +39,7 @@ namespace Administrator
       this.checkBoxX121.Size = new Size(563, 28);
       this.checkBoxX121.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX121.TabIndex = 38;
-      this.checkBoxX121.Tag = (object) "0C-1110";
+      this.checkBoxX121.Tag = "0C-1110";
       this.checkBoxX121.Text = "Disponibilidad del equipo de protección individual contra caídas.";
       this.checkBoxX122.BackColor = Color.Transparent;
       this.checkBoxX122.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
@@ -49,7 +49,7 @@ namespace Administrator
       this.checkBoxX122.Size = new Size(563, 28);
       this.checkBoxX122.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX122.TabIndex = 37;
-      this.checkBoxX122.Tag = (object) "0B-1110";
+      this.checkBoxX122.Tag = "0B-1110";
       this.checkBoxX122.Text = "Dispositivos de seguridad de los equipos.";
       this.checkBoxX123.BackColor = Color.Transparent;
       this.checkBoxX123.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
@@ -59,7 +59,7 @@ namespace Administrator
       this.checkBoxX123.Size = new Size(563, 28);
       this.checkBoxX123.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX123.TabIndex = 36;
-      this.checkBoxX123.Tag = (object) "0A-1110";
+      this.checkBoxX123.Tag = "0A-1110";
       this.checkBoxX123.Text = "Estado físico que guardan los estabilizadores, ejes expansibles y estructura en general.";
       this.checkBoxX117.BackColor = Color.Transparent;
       this.checkBoxX117.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
@@ -69,7 +69,7 @@ namespace Administrator
       this.checkBoxX117.Size = new Size(563, 28);
       this.checkBoxX117.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX117.TabIndex = 34;
-      this.checkBoxX117.Tag = (object) "9E-1110";
+      this.checkBoxX117.Tag = "9E-1110";
       this.checkBoxX117.Text = "Buenas condiciones de los cambles de sujeción.";
       this.checkBoxX118.BackColor = Color.Transparent;
       this.checkBoxX118.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
@@ -79,7 +79,7 @@ namespace Administrator
       this.checkBoxX118.Size = new Size(563, 28);
       this.checkBoxX118.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX118.TabIndex = 33;
-      this.checkBoxX118.Tag = (object) "9D-1110";
+      this.checkBoxX118.Tag = "9D-1110";
       this.checkBoxX118.Text = "Buena condición de los mastiles.";
       this.checkBoxX119.BackColor = Color.Transparent;
       this.checkBoxX119.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
@@ -89,7 +89,7 @@ namespace Administrator
       this.checkBoxX119.Size = new Size(563, 28);
       this.checkBoxX119.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX119.TabIndex = 32;
-      this.checkBoxX119.Tag = (object) "9C-1110";
+      this.checkBoxX119.Tag = "9C-1110";
       this.checkBoxX119.Text = "Buena condiciones de los malacates.";
       this.checkBoxX120.BackColor = Color.Transparent;
       this.checkBoxX120.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
@@ -99,7 +99,7 @@ namespace Administrator
       this.checkBoxX120.Size = new Size(563, 28);
       this.checkBoxX120.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX120.TabIndex = 31;
-      this.checkBoxX120.Tag = (object) "9B-1110";
+      this.checkBoxX120.Tag = "9B-1110";
       this.checkBoxX120.Text = "Contrapesos en ralación a la carga.";
       this.checkBoxX113.BackColor = Color.Transparent;
       this.checkBoxX113.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
@@ -109,7 +109,7 @@ namespace Administrator
       this.checkBoxX113.Size = new Size(563, 28);
       this.checkBoxX113.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX113.TabIndex = 30;
-      this.checkBoxX113.Tag = (object) "9A-1110";
+      this.checkBoxX113.Tag = "9A-1110";
       this.checkBoxX113.Text = "Estructuras del andamio en buenas condiciones.";
       this.checkBoxX114.BackColor = Color.Transparent;
       this.checkBoxX114.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
@@ -119,7 +119,7 @@ namespace Administrator
       this.checkBoxX114.Size = new Size(563, 28);
       this.checkBoxX114.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX114.TabIndex = 31;
-      this.checkBoxX114.Tag = (object) "8H-1110";
+      this.checkBoxX114.Tag = "8H-1110";
       this.checkBoxX114.Text = "Rodapie";
       this.checkBoxX115.BackColor = Color.Transparent;
       this.checkBoxX115.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
@@ -129,7 +129,7 @@ namespace Administrator
       this.checkBoxX115.Size = new Size(563, 28);
       this.checkBoxX115.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX115.TabIndex = 30;
-      this.checkBoxX115.Tag = (object) "8G-1110";
+      this.checkBoxX115.Tag = "8G-1110";
       this.checkBoxX115.Text = "Barandales";
       this.checkBoxX116.BackColor = Color.Transparent;
       this.checkBoxX116.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
@@ -139,7 +139,7 @@ namespace Administrator
       this.checkBoxX116.Size = new Size(563, 28);
       this.checkBoxX116.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX116.TabIndex = 29;
-      this.checkBoxX116.Tag = (object) "8F-1110";
+      this.checkBoxX116.Tag = "8F-1110";
       this.checkBoxX116.Text = "Escalera dentro del andamio";
       this.checkBoxX109.BackColor = Color.Transparent;
       this.checkBoxX109.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
@@ -149,7 +149,7 @@ namespace Administrator
       this.checkBoxX109.Size = new Size(563, 28);
       this.checkBoxX109.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX109.TabIndex = 28;
-      this.checkBoxX109.Tag = (object) "8E-1110";
+      this.checkBoxX109.Tag = "8E-1110";
       this.checkBoxX109.Text = "Planos firmes, estables y de resistencia";
       this.checkBoxX110.BackColor = Color.Transparent;
       this.checkBoxX110.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
@@ -159,7 +159,7 @@ namespace Administrator
       this.checkBoxX110.Size = new Size(563, 28);
       this.checkBoxX110.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX110.TabIndex = 27;
-      this.checkBoxX110.Tag = (object) "8D-1110";
+      this.checkBoxX110.Tag = "8D-1110";
       this.checkBoxX110.Text = "Sujeción de andamio a estructura firme y segura.";
       this.checkBoxX111.BackColor = Color.Transparent;
       this.checkBoxX111.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
@@ -169,7 +169,7 @@ namespace Administrator
       this.checkBoxX111.Size = new Size(563, 28);
       this.checkBoxX111.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX111.TabIndex = 26;
-      this.checkBoxX111.Tag = (object) "8C-1110";
+      this.checkBoxX111.Tag = "8C-1110";
       this.checkBoxX111.Text = "Plataformas de tránsito en andamio firmes y sujetas.";
       this.checkBoxX112.BackColor = Color.Transparent;
       this.checkBoxX112.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
@@ -179,7 +179,7 @@ namespace Administrator
       this.checkBoxX112.Size = new Size(563, 28);
       this.checkBoxX112.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX112.TabIndex = 25;
-      this.checkBoxX112.Tag = (object) "8B-1110";
+      this.checkBoxX112.Tag = "8B-1110";
       this.checkBoxX112.Text = "Andamio con freno y ajustador de altura.";
       this.checkBoxX105.BackColor = Color.Transparent;
       this.checkBoxX105.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
@@ -189,7 +189,7 @@ namespace Administrator
       this.checkBoxX105.Size = new Size(563, 28);
       this.checkBoxX105.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX105.TabIndex = 24;
-      this.checkBoxX105.Tag = (object) "8A-1110";
+      this.checkBoxX105.Tag = "8A-1110";
       this.checkBoxX105.Text = "Estructuras del andamio en buenas condiciones.";
       this.checkBoxX108.BackColor = Color.Transparent;
       this.checkBoxX108.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
@@ -199,7 +199,7 @@ namespace Administrator
       this.checkBoxX108.Size = new Size(563, 28);
       this.checkBoxX108.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX108.TabIndex = 14;
-      this.checkBoxX108.Tag = (object) "7A-1100";
+      this.checkBoxX108.Tag = "7A-1100";
       this.checkBoxX108.Text = "Verificación de línea sostén (anclajes, condiciones del cable, etc.).";
       this.checkBoxX107.BackColor = Color.Transparent;
       this.checkBoxX107.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
@@ -209,7 +209,7 @@ namespace Administrator
       this.checkBoxX107.Size = new Size(563, 28);
       this.checkBoxX107.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX107.TabIndex = 15;
-      this.checkBoxX107.Tag = (object) "7B-1100";
+      this.checkBoxX107.Tag = "7B-1100";
       this.checkBoxX107.Text = "Sujeción a línea sostén.";
       this.checkBoxX106.BackColor = Color.Transparent;
       this.checkBoxX106.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
@@ -219,7 +219,7 @@ namespace Administrator
       this.checkBoxX106.Size = new Size(563, 28);
       this.checkBoxX106.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX106.TabIndex = 16;
-      this.checkBoxX106.Tag = (object) "7C-1100";
+      this.checkBoxX106.Tag = "7C-1100";
       this.checkBoxX106.Text = "Identificación de puntos frágiles (láminas de acrílico, empates, canaletas, etc.).";
       this.checkBoxX26.BackColor = Color.Transparent;
       this.checkBoxX26.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
@@ -229,7 +229,7 @@ namespace Administrator
       this.checkBoxX26.Size = new Size(563, 28);
       this.checkBoxX26.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX26.TabIndex = 12;
-      this.checkBoxX26.Tag = (object) "6A-1100";
+      this.checkBoxX26.Tag = "6A-1100";
       this.checkBoxX26.Text = "Uso de tarima de seguridad con montacargas.";
       this.checkBoxX25.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
       this.checkBoxX25.Location = new Point(16, 153);
@@ -238,7 +238,7 @@ namespace Administrator
       this.checkBoxX25.Size = new Size(563, 28);
       this.checkBoxX25.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX25.TabIndex = 90;
-      this.checkBoxX25.Tag = (object) "EF-1011";
+      this.checkBoxX25.Tag = "EF-1011";
       this.checkBoxX25.Text = "Equipo de comunicación.";
       this.checkBoxX28.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
       this.checkBoxX28.Location = new Point(16, 125);
@@ -247,7 +247,7 @@ namespace Administrator
       this.checkBoxX28.Size = new Size(563, 28);
       this.checkBoxX28.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX28.TabIndex = 89;
-      this.checkBoxX28.Tag = (object) "EE-0101";
+      this.checkBoxX28.Tag = "EE-0101";
       this.checkBoxX28.Text = "Suministro de aire.";
       this.checkBoxX29.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
       this.checkBoxX29.Location = new Point(16, 97);
@@ -256,7 +256,7 @@ namespace Administrator
       this.checkBoxX29.Size = new Size(563, 28);
       this.checkBoxX29.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX29.TabIndex = 88;
-      this.checkBoxX29.Tag = (object) "ED-0101";
+      this.checkBoxX29.Tag = "ED-0101";
       this.checkBoxX29.Text = "Medidor de atmósfera explosiva y oxígeno.";
       this.checkBoxX30.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
       this.checkBoxX30.Location = new Point(16, 69);
@@ -265,7 +265,7 @@ namespace Administrator
       this.checkBoxX30.Size = new Size(563, 28);
       this.checkBoxX30.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX30.TabIndex = 87;
-      this.checkBoxX30.Tag = (object) "EC-1111";
+      this.checkBoxX30.Tag = "EC-1111";
       this.checkBoxX30.Text = "Lampara portatil.";
       this.checkBoxX31.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
       this.checkBoxX31.Location = new Point(16, 41);
@@ -274,7 +274,7 @@ namespace Administrator
       this.checkBoxX31.Size = new Size(563, 28);
       this.checkBoxX31.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX31.TabIndex = 86;
-      this.checkBoxX31.Tag = (object) "EB-1111";
+      this.checkBoxX31.Tag = "EB-1111";
       this.checkBoxX31.Text = "Herramienta con aislante.";
       this.checkBoxX32.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
       this.checkBoxX32.Location = new Point(16, 13);
@@ -283,7 +283,7 @@ namespace Administrator
       this.checkBoxX32.Size = new Size(563, 28);
       this.checkBoxX32.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX32.TabIndex = 85;
-      this.checkBoxX32.Tag = (object) "EA-1111";
+      this.checkBoxX32.Tag = "EA-1111";
       this.checkBoxX32.Text = "Canasta de izamiento de herramienta y materiales.";
       this.superTabControl2.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
       this.superTabControl2.ControlBox.CloseBox.Name = "";
@@ -291,14 +291,14 @@ namespace Administrator
       this.superTabControl2.ControlBox.Name = "";
       this.superTabControl2.ControlBox.SubItems.AddRange(new BaseItem[2]
       {
-        (BaseItem) this.superTabControl2.ControlBox.MenuBox,
-        (BaseItem) this.superTabControl2.ControlBox.CloseBox
+        this.superTabControl2.ControlBox.MenuBox,
+        this.superTabControl2.ControlBox.CloseBox
       });
-      this.superTabControl2.Controls.Add((Control) this.superTabControlPanel4);
-      this.superTabControl2.Controls.Add((Control) this.superTabControlPanel9);
-      this.superTabControl2.Controls.Add((Control) this.superTabControlPanel8);
-      this.superTabControl2.Controls.Add((Control) this.superTabControlPanel6);
-      this.superTabControl2.Controls.Add((Control) this.superTabControlPanel5);
+      this.superTabControl2.Controls.Add(this.superTabControlPanel4);
+      this.superTabControl2.Controls.Add(this.superTabControlPanel9);
+      this.superTabControl2.Controls.Add(this.superTabControlPanel8);
+      this.superTabControl2.Controls.Add(this.superTabControlPanel6);
+      this.superTabControl2.Controls.Add(this.superTabControlPanel5);
       this.superTabControl2.Location = new Point(8, 255);
       this.superTabControl2.Name = "superTabControl2";
       this.superTabControl2.ReorderTabsEnabled = true;
@@ -309,25 +309,25 @@ namespace Administrator
       this.superTabControl2.TabIndex = 0;
       this.superTabControl2.Tabs.AddRange(new BaseItem[5]
       {
-        (BaseItem) this.tabMain1,
-        (BaseItem) this.tabMain2,
-        (BaseItem) this.tabMain3,
-        (BaseItem) this.tabMain4,
-        (BaseItem) this.tabMain5
+        this.tabMain1,
+        this.tabMain2,
+        this.tabMain3,
+        this.tabMain4,
+        this.tabMain5
       });
       this.superTabControl2.Text = "superTabControl2";
-      this.superTabControlPanel4.Controls.Add((Control) this.panelEx7);
+      this.superTabControlPanel4.Controls.Add(this.panelEx7);
       this.superTabControlPanel4.Dock = DockStyle.Fill;
       this.superTabControlPanel4.Location = new Point(0, 24);
       this.superTabControlPanel4.Name = "superTabControlPanel4";
       this.superTabControlPanel4.Size = new Size(887, 335);
       this.superTabControlPanel4.TabIndex = 1;
-      this.superTabControlPanel4.TabItem = (BaseItem) this.tabMain1;
+      this.superTabControlPanel4.TabItem = this.tabMain1;
       this.panelEx7.CanvasColor = SystemColors.Control;
       this.panelEx7.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-      this.panelEx7.Controls.Add((Control) this.buttonCheck1);
-      this.panelEx7.Controls.Add((Control) this.checkBoxX1);
-      this.panelEx7.Controls.Add((Control) this.checkBoxX2);
+      this.panelEx7.Controls.Add(this.buttonCheck1);
+      this.panelEx7.Controls.Add(this.checkBoxX1);
+      this.panelEx7.Controls.Add(this.checkBoxX2);
       this.panelEx7.DisabledBackColor = Color.Empty;
       this.panelEx7.Dock = DockStyle.Fill;
       this.panelEx7.Location = new Point(0, 0);
@@ -344,36 +344,36 @@ namespace Administrator
       this.buttonCheck1.AccessibleRole = AccessibleRole.PushButton;
       this.buttonCheck1.Anchor = AnchorStyles.Top | AnchorStyles.Right;
       this.buttonCheck1.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
-      this.buttonCheck1.Image = (Image) Administrator.Properties.Resources.checkbox_2;
+      this.buttonCheck1.Image = Administrator.Properties.Resources.checkbox_2;
       this.buttonCheck1.Location = new Point(834, 11);
       this.buttonCheck1.Name = "buttonCheck1";
       this.buttonCheck1.Size = new Size(40, 40);
       this.buttonCheck1.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.buttonCheck1.TabIndex = 2;
-      this.buttonCheck1.Tag = (object) "0";
+      this.buttonCheck1.Tag = "0";
       this.buttonCheck1.Tooltip = "Seleciona o quita seleccion de esta sección";
       this.buttonCheck1.Click += new EventHandler(this.buttonCheck1_Click);
-      this.tabMain1.AttachedControl = (Control) this.superTabControlPanel4;
+      this.tabMain1.AttachedControl = this.superTabControlPanel4;
       this.tabMain1.GlobalItem = false;
       this.tabMain1.Name = "tabMain1";
       this.tabMain1.Text = "Persona";
-      this.superTabControlPanel9.Controls.Add((Control) this.panelEx6);
+      this.superTabControlPanel9.Controls.Add(this.panelEx6);
       this.superTabControlPanel9.Dock = DockStyle.Fill;
       this.superTabControlPanel9.Location = new Point(0, 24);
       this.superTabControlPanel9.Name = "superTabControlPanel9";
       this.superTabControlPanel9.Size = new Size(887, 335);
       this.superTabControlPanel9.TabIndex = 0;
-      this.superTabControlPanel9.TabItem = (BaseItem) this.tabMain5;
+      this.superTabControlPanel9.TabItem = this.tabMain5;
       this.panelEx6.AutoScroll = true;
       this.panelEx6.CanvasColor = SystemColors.Control;
       this.panelEx6.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-      this.panelEx6.Controls.Add((Control) this.buttonX13);
-      this.panelEx6.Controls.Add((Control) this.checkBoxX25);
-      this.panelEx6.Controls.Add((Control) this.checkBoxX32);
-      this.panelEx6.Controls.Add((Control) this.checkBoxX28);
-      this.panelEx6.Controls.Add((Control) this.checkBoxX31);
-      this.panelEx6.Controls.Add((Control) this.checkBoxX29);
-      this.panelEx6.Controls.Add((Control) this.checkBoxX30);
+      this.panelEx6.Controls.Add(this.buttonX13);
+      this.panelEx6.Controls.Add(this.checkBoxX25);
+      this.panelEx6.Controls.Add(this.checkBoxX32);
+      this.panelEx6.Controls.Add(this.checkBoxX28);
+      this.panelEx6.Controls.Add(this.checkBoxX31);
+      this.panelEx6.Controls.Add(this.checkBoxX29);
+      this.panelEx6.Controls.Add(this.checkBoxX30);
       this.panelEx6.DisabledBackColor = Color.Empty;
       this.panelEx6.Dock = DockStyle.Fill;
       this.panelEx6.Location = new Point(0, 0);
@@ -390,49 +390,49 @@ namespace Administrator
       this.buttonX13.AccessibleRole = AccessibleRole.PushButton;
       this.buttonX13.Anchor = AnchorStyles.Top | AnchorStyles.Right;
       this.buttonX13.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
-      this.buttonX13.Image = (Image) Administrator.Properties.Resources.checkbox_2;
+      this.buttonX13.Image = Administrator.Properties.Resources.checkbox_2;
       this.buttonX13.Location = new Point(833, 13);
       this.buttonX13.Name = "buttonX13";
       this.buttonX13.Size = new Size(40, 40);
       this.buttonX13.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.buttonX13.TabIndex = 91;
-      this.buttonX13.Tag = (object) "0";
+      this.buttonX13.Tag = "0";
       this.buttonX13.Tooltip = "Seleciona o quita seleccion de esta sección";
       this.buttonX13.Click += new EventHandler(this.buttonCheck1_Click);
-      this.tabMain5.AttachedControl = (Control) this.superTabControlPanel9;
+      this.tabMain5.AttachedControl = this.superTabControlPanel9;
       this.tabMain5.GlobalItem = false;
       this.tabMain5.Name = "tabMain5";
       this.tabMain5.Text = "Herramientas";
-      this.superTabControlPanel8.Controls.Add((Control) this.panelEx5);
+      this.superTabControlPanel8.Controls.Add(this.panelEx5);
       this.superTabControlPanel8.Dock = DockStyle.Fill;
       this.superTabControlPanel8.Location = new Point(0, 24);
       this.superTabControlPanel8.Name = "superTabControlPanel8";
       this.superTabControlPanel8.Size = new Size(887, 335);
       this.superTabControlPanel8.TabIndex = 0;
-      this.superTabControlPanel8.TabItem = (BaseItem) this.tabMain4;
+      this.superTabControlPanel8.TabItem = this.tabMain4;
       this.panelEx5.AutoScroll = true;
       this.panelEx5.CanvasColor = SystemColors.Control;
       this.panelEx5.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-      this.panelEx5.Controls.Add((Control) this.buttonX12);
-      this.panelEx5.Controls.Add((Control) this.checkBoxX188);
-      this.panelEx5.Controls.Add((Control) this.checkBoxX189);
-      this.panelEx5.Controls.Add((Control) this.checkBoxX180);
-      this.panelEx5.Controls.Add((Control) this.checkBoxX181);
-      this.panelEx5.Controls.Add((Control) this.checkBoxX182);
-      this.panelEx5.Controls.Add((Control) this.checkBoxX183);
-      this.panelEx5.Controls.Add((Control) this.checkBoxX184);
-      this.panelEx5.Controls.Add((Control) this.checkBoxX176);
-      this.panelEx5.Controls.Add((Control) this.checkBoxX177);
-      this.panelEx5.Controls.Add((Control) this.checkBoxX178);
-      this.panelEx5.Controls.Add((Control) this.checkBoxX179);
-      this.panelEx5.Controls.Add((Control) this.checkBoxX172);
-      this.panelEx5.Controls.Add((Control) this.checkBoxX173);
-      this.panelEx5.Controls.Add((Control) this.checkBoxX174);
-      this.panelEx5.Controls.Add((Control) this.checkBoxX175);
-      this.panelEx5.Controls.Add((Control) this.checkBoxX170);
-      this.panelEx5.Controls.Add((Control) this.checkBoxX171);
-      this.panelEx5.Controls.Add((Control) this.checkBoxX169);
-      this.panelEx5.Controls.Add((Control) this.checkBoxX164);
+      this.panelEx5.Controls.Add(this.buttonX12);
+      this.panelEx5.Controls.Add(this.checkBoxX188);
+      this.panelEx5.Controls.Add(this.checkBoxX189);
+      this.panelEx5.Controls.Add(this.checkBoxX180);
+      this.panelEx5.Controls.Add(this.checkBoxX181);
+      this.panelEx5.Controls.Add(this.checkBoxX182);
+      this.panelEx5.Controls.Add(this.checkBoxX183);
+      this.panelEx5.Controls.Add(this.checkBoxX184);
+      this.panelEx5.Controls.Add(this.checkBoxX176);
+      this.panelEx5.Controls.Add(this.checkBoxX177);
+      this.panelEx5.Controls.Add(this.checkBoxX178);
+      this.panelEx5.Controls.Add(this.checkBoxX179);
+      this.panelEx5.Controls.Add(this.checkBoxX172);
+      this.panelEx5.Controls.Add(this.checkBoxX173);
+      this.panelEx5.Controls.Add(this.checkBoxX174);
+      this.panelEx5.Controls.Add(this.checkBoxX175);
+      this.panelEx5.Controls.Add(this.checkBoxX170);
+      this.panelEx5.Controls.Add(this.checkBoxX171);
+      this.panelEx5.Controls.Add(this.checkBoxX169);
+      this.panelEx5.Controls.Add(this.checkBoxX164);
       this.panelEx5.DisabledBackColor = Color.Empty;
       this.panelEx5.Dock = DockStyle.Fill;
       this.panelEx5.Location = new Point(0, 0);
@@ -449,13 +449,13 @@ namespace Administrator
       this.buttonX12.AccessibleRole = AccessibleRole.PushButton;
       this.buttonX12.Anchor = AnchorStyles.Top | AnchorStyles.Right;
       this.buttonX12.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
-      this.buttonX12.Image = (Image) Administrator.Properties.Resources.checkbox_2;
+      this.buttonX12.Image = Administrator.Properties.Resources.checkbox_2;
       this.buttonX12.Location = new Point(783, 11);
       this.buttonX12.Name = "buttonX12";
       this.buttonX12.Size = new Size(40, 40);
       this.buttonX12.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.buttonX12.TabIndex = 117;
-      this.buttonX12.Tag = (object) "0";
+      this.buttonX12.Tag = "0";
       this.buttonX12.Tooltip = "Seleciona o quita seleccion de esta sección";
       this.buttonX12.Click += new EventHandler(this.buttonCheck1_Click);
       this.checkBoxX188.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
@@ -465,7 +465,7 @@ namespace Administrator
       this.checkBoxX188.Size = new Size(563, 28);
       this.checkBoxX188.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX188.TabIndex = 116;
-      this.checkBoxX188.Tag = (object) "DS-1111";
+      this.checkBoxX188.Tag = "DS-1111";
       this.checkBoxX188.Text = "Overol.";
       this.checkBoxX189.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
       this.checkBoxX189.Location = new Point(15, 487);
@@ -474,7 +474,7 @@ namespace Administrator
       this.checkBoxX189.Size = new Size(563, 28);
       this.checkBoxX189.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX189.TabIndex = 115;
-      this.checkBoxX189.Tag = (object) "DR-1111";
+      this.checkBoxX189.Tag = "DR-1111";
       this.checkBoxX189.Text = "Rodilleras. ";
       this.checkBoxX180.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
       this.checkBoxX180.Location = new Point(15, 459);
@@ -483,7 +483,7 @@ namespace Administrator
       this.checkBoxX180.Size = new Size(563, 28);
       this.checkBoxX180.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX180.TabIndex = 114;
-      this.checkBoxX180.Tag = (object) "DQ-1111";
+      this.checkBoxX180.Tag = "DQ-1111";
       this.checkBoxX180.Text = "Suelas amovibles (antitérmicas, antiperforación o antitranspiración).";
       this.checkBoxX181.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
       this.checkBoxX181.Location = new Point(15, 431);
@@ -492,7 +492,7 @@ namespace Administrator
       this.checkBoxX181.Size = new Size(563, 28);
       this.checkBoxX181.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX181.TabIndex = 113;
-      this.checkBoxX181.Tag = (object) "DP-1111";
+      this.checkBoxX181.Tag = "DP-1111";
       this.checkBoxX181.Text = "Polainas.";
       this.checkBoxX182.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
       this.checkBoxX182.Location = new Point(15, 403);
@@ -501,7 +501,7 @@ namespace Administrator
       this.checkBoxX182.Size = new Size(563, 28);
       this.checkBoxX182.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX182.TabIndex = 112;
-      this.checkBoxX182.Tag = (object) "DO-1111";
+      this.checkBoxX182.Tag = "DO-1111";
       this.checkBoxX182.Text = "Protectores amovibles del empeine.";
       this.checkBoxX183.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
       this.checkBoxX183.Location = new Point(15, 375);
@@ -510,7 +510,7 @@ namespace Administrator
       this.checkBoxX183.Size = new Size(563, 28);
       this.checkBoxX183.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX183.TabIndex = 111;
-      this.checkBoxX183.Tag = (object) "DN-1111";
+      this.checkBoxX183.Tag = "DN-1111";
       this.checkBoxX183.Text = "Calzado frente a la electricidad.";
       this.checkBoxX184.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
       this.checkBoxX184.Location = new Point(15, 347);
@@ -519,7 +519,7 @@ namespace Administrator
       this.checkBoxX184.Size = new Size(563, 28);
       this.checkBoxX184.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX184.TabIndex = 110;
-      this.checkBoxX184.Tag = (object) "DM-1111";
+      this.checkBoxX184.Tag = "DM-1111";
       this.checkBoxX184.Text = "Calzado de protección.";
       this.checkBoxX176.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
       this.checkBoxX176.Location = new Point(15, 319);
@@ -528,7 +528,7 @@ namespace Administrator
       this.checkBoxX176.Size = new Size(563, 28);
       this.checkBoxX176.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX176.TabIndex = 109;
-      this.checkBoxX176.Tag = (object) "DL-1111";
+      this.checkBoxX176.Tag = "DL-1111";
       this.checkBoxX176.Text = "Calzado de seguridad.";
       this.checkBoxX177.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
       this.checkBoxX177.Location = new Point(15, 291);
@@ -537,7 +537,7 @@ namespace Administrator
       this.checkBoxX177.Size = new Size(563, 28);
       this.checkBoxX177.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX177.TabIndex = 108;
-      this.checkBoxX177.Tag = (object) "DK-1111";
+      this.checkBoxX177.Tag = "DK-1111";
       this.checkBoxX177.Text = "Manguitos y mangas.";
       this.checkBoxX178.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
       this.checkBoxX178.Location = new Point(15, 263);
@@ -546,7 +546,7 @@ namespace Administrator
       this.checkBoxX178.Size = new Size(677, 28);
       this.checkBoxX178.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX178.TabIndex = 107;
-      this.checkBoxX178.Tag = (object) "DJ-1111";
+      this.checkBoxX178.Tag = "DJ-1111";
       this.checkBoxX178.Text = "Guantes contra las agresiones mecánicas y físicas (perforaciones, cortes, vibraciones, frio, calor, energía).";
       this.checkBoxX179.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
       this.checkBoxX179.Location = new Point(15, 235);
@@ -555,7 +555,7 @@ namespace Administrator
       this.checkBoxX179.Size = new Size(563, 28);
       this.checkBoxX179.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX179.TabIndex = 106;
-      this.checkBoxX179.Tag = (object) "DI-1111";
+      this.checkBoxX179.Tag = "DI-1111";
       this.checkBoxX179.Text = "Guantes contra sustancias químicas.";
       this.checkBoxX172.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
       this.checkBoxX172.Location = new Point(15, 207);
@@ -564,7 +564,7 @@ namespace Administrator
       this.checkBoxX172.Size = new Size(563, 28);
       this.checkBoxX172.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX172.TabIndex = 105;
-      this.checkBoxX172.Tag = (object) "DH-1111";
+      this.checkBoxX172.Tag = "DH-1111";
       this.checkBoxX172.Text = "Equipos filtrantes.";
       this.checkBoxX173.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
       this.checkBoxX173.Location = new Point(15, 179);
@@ -573,7 +573,7 @@ namespace Administrator
       this.checkBoxX173.Size = new Size(563, 28);
       this.checkBoxX173.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX173.TabIndex = 104;
-      this.checkBoxX173.Tag = (object) "DG-1111";
+      this.checkBoxX173.Tag = "DG-1111";
       this.checkBoxX173.Text = "Equipo autónomo.";
       this.checkBoxX174.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
       this.checkBoxX174.Location = new Point(15, 151);
@@ -582,7 +582,7 @@ namespace Administrator
       this.checkBoxX174.Size = new Size(563, 28);
       this.checkBoxX174.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX174.TabIndex = 103;
-      this.checkBoxX174.Tag = (object) "DF-1111";
+      this.checkBoxX174.Tag = "DF-1111";
       this.checkBoxX174.Text = "Lentes.";
       this.checkBoxX175.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
       this.checkBoxX175.Location = new Point(15, 123);
@@ -591,7 +591,7 @@ namespace Administrator
       this.checkBoxX175.Size = new Size(563, 28);
       this.checkBoxX175.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX175.TabIndex = 102;
-      this.checkBoxX175.Tag = (object) "DE-1111";
+      this.checkBoxX175.Tag = "DE-1111";
       this.checkBoxX175.Text = "Protectores auditivos.";
       this.checkBoxX170.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
       this.checkBoxX170.Location = new Point(15, 95);
@@ -600,7 +600,7 @@ namespace Administrator
       this.checkBoxX170.Size = new Size(563, 28);
       this.checkBoxX170.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX170.TabIndex = 101;
-      this.checkBoxX170.Tag = (object) "DD-1111";
+      this.checkBoxX170.Tag = "DD-1111";
       this.checkBoxX170.Text = "Cascos para usos especiales (fuego, productos químicos, etc.).";
       this.checkBoxX171.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
       this.checkBoxX171.Location = new Point(15, 67);
@@ -609,7 +609,7 @@ namespace Administrator
       this.checkBoxX171.Size = new Size(677, 28);
       this.checkBoxX171.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX171.TabIndex = 100;
-      this.checkBoxX171.Tag = (object) "DC-1111";
+      this.checkBoxX171.Tag = "DC-1111";
       this.checkBoxX171.Text = "Prendas de protección para la cabeza (gorros, gorras, sombreros, etc., de tejido, de tejido recubierto, etc.).";
       this.checkBoxX169.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
       this.checkBoxX169.Location = new Point(15, 39);
@@ -618,7 +618,7 @@ namespace Administrator
       this.checkBoxX169.Size = new Size(563, 28);
       this.checkBoxX169.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
       this.checkBoxX169.TabIndex = 99;
-      this.checkBoxX169.Tag = (object) "DB-1111";
+      this.checkBoxX169.Tag = "DB-1111";
       this.checkBoxX169.Text = "Cascos de protección contra choques e impactos.";
       this.checkBoxX164.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
     }
