@@ -1,21 +1,8 @@
 using System;
-using System.Net.Mail;
 using System.Windows.Forms;
-
-
 using System.Drawing;
-
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
-
-using Microsoft.Win32;
-using System.Data.OleDb;
-
-using System.Diagnostics.CodeAnalysis;
-using System.Management;
-using System.Linq.Expressions;
-using System.Drawing.Imaging;
-
 
 namespace Administrator
 {

@@ -95,7 +95,6 @@ namespace Administrator
 
             foreach (var L in tabPanel.Controls)
             {
-                var type = L.ToString();
                 if (L is CheckBoxX)
                 {
                     var C = (CheckBoxX)L;
@@ -134,7 +133,6 @@ namespace Administrator
         {
             foreach (var L in tabPanel.Controls)
             {
-                var type = L.ToString();
                 if (L is CheckBoxX)
                 {
                     var C = (CheckBoxX)L;
@@ -159,7 +157,6 @@ namespace Administrator
             string S = null;
             foreach (var L in tabPanel.Controls)
             {
-                var type = L.ToString();
                 if (L is CheckBoxX)
                 {
                     var C = (CheckBoxX)L;
@@ -210,7 +207,6 @@ namespace Administrator
             try
             {
                 var P = new Access.Permissions.Structure();
-                P.Checks = "";
                 P.Id = Id;
                 P.Checks = GetTrueChecks(panelEx2);
                 // Drops the trailing comma: "3,7," becomes "3,7". A null result stays null and
@@ -278,7 +274,7 @@ namespace Administrator
                 else
                 {
                     Access.Permissions.Update(P);
-                    MessageBox.Show(string.Format("Los cambios se guardaron exitosamente"), "Operación exitosa", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show("Los cambios se guardaron exitosamente", "Operación exitosa", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     Close();
                 }
 
